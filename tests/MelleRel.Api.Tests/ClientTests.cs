@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Net.Http;
 using EBiz.Api.Util;
 using MelleRel.Api.Domain;
@@ -48,15 +49,21 @@ namespace MelleRel.Api.Tests
         }
 
         [Fact]
-        public void UploadRequestGoesAsMultipartWithItsFile()
+        public void UploadRequestGoesAsMultipartWithItsFiles()
         {
-            client.Execute(new PhotoUploadRequest());
+            string certificate = Path.GetTempFileName();
+            File.WriteAllText(certificate, "CERTIFICATE-TEXT");
+            client.Execute(new PhotoUploadRequest { CertificatePath = certificate });
+            File.Delete(certificate);
             Assert.StartsWith("multipart/form-data", server.ContentType);
             Assert.Contains("name=method", server.Body);
             Assert.Contains("pss.item.photo", server.Body);
             Assert.Contains("name=photo; filename=ring.png", server.Body);
             Assert.Contains("Content-Type: image/png", server.Body);
             Assert.Contains("PNG-BYTES", server.Body);
+            Assert.Contains("name=certificate; filename=" + Path.GetFileName(certificate), server.Body);
+            Assert.Contains("Content-Type: application/octet-stream", server.Body);
+            Assert.Contains("CERTIFICATE-TEXT", server.Body);
         }
 
         [Fact]
@@ -118,8 +125,13 @@ namespace MelleRel.Api.Tests
 
             public void Validate() { }
 
-            public IDictionary<string, FileItem> GetFileParameters() =>
-                new Dictionary<string, FileItem> { { "photo", new FileItem("ring.png", System.Text.Encoding.ASCII.GetBytes("PNG-BYTES"), "image/png") } };
+            public string CertificatePath { get; set; }
+
+            public IDictionary<string, FileItem> GetFileParameters() => new Dictionary<string, FileItem>
+            {
+                { "photo", new FileItem("ring.png", System.Text.Encoding.ASCII.GetBytes("PNG-BYTES"), "image/png") },
+                { "certificate", new FileItem(CertificatePath) },
+            };
         }
     }
 }
