@@ -27,7 +27,7 @@ namespace MelleRel.Api.Tests
         public void AllotNotesWithGoodsAndStores()
         {
             server.Replies["/psv/invoke/pager"] = Page("""
-                [{"id":"A1","code":"DB001","toStoreId":12,"storehouse":{"id":"H1","organizationStore":{"id":"S1","storeNo":"N1"}},
+                [{"id":"A1","code":"DB001","toStoreId":"S2","toStorehouseId":"H2","storehouse":{"id":"H1","organizationStore":{"id":"S1","storeNo":"N1"}},
                   "toStorehouse":{"id":"H2"},"fromStorehouse":{"id":"H3"},"toOrganizationStore":{"id":"S2"},"fromOrganizationStore":{"storeNo":"N3"},
                   "invokeItems":[{"invokeItemId":"I1","itemName":"Ring"},{"invokeItemId":"I2"}]},
                  {"id":"A2","invokeItems":[{"invokeItemId":"I3"}]}]
@@ -36,7 +36,7 @@ namespace MelleRel.Api.Tests
             Assert.Equal("/psv/invoke/pager", server.Path);
             Assert.Equal(new[] { "A1", "A2" }, page.details.Select(d => d.id));
             ItemAllotDetail note = page.details[0];
-            Assert.Equal(12, note.toStoreId);
+            Assert.Equal(new[] { "S2", "H2" }, new[] { note.toStoreId, note.toStorehouseId });
             Assert.Equal("N1", note.storehouse.organizationStore.storeNo);
             Assert.Equal(new[] { "H2", "H3", "S2", "N3" }, new[] { note.toStorehouse.id, note.fromStorehouse.id, note.toOrganizationStore.id, note.fromOrganizationStore.storeNo });
             Assert.Equal(new[] { "I1", "I2" }, note.invokeItems.Select(g => g.invokeItemId));

@@ -35,19 +35,19 @@ namespace MelleRel.Api.Domain
 					/// 调出店铺ID
 					/// </summary>
 									[XmlElement("fromStoreId")]
-					public int fromStoreId { get; set; }
+					public string fromStoreId { get; set; }
 				
 									/// <summary>
 					/// 调入店铺ID
 					/// </summary>
 									[XmlElement("toStoreId")]
-					public int toStoreId { get; set; }
+					public string toStoreId { get; set; }
 				
 									/// <summary>
 					/// 调入仓库ID
 					/// </summary>
 									[XmlElement("toStorehouseId")]
-					public int toStorehouseId { get; set; }
+					public string toStorehouseId { get; set; }
 				
 									/// <summary>
 					/// 调入仓库名称
